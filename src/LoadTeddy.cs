@@ -2,7 +2,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -16,22 +15,45 @@ namespace ReallyScary2
     /// </summary>
     public class LoadTeddy
     {
+        //Fields and Properties
+        bool loadingDone;
         /// <summary>
-        /// Set only after all 72 frames are loaded. Draw reads ted only once this is true, so it
-        /// never reads a half-filled array.
+        /// Readers should check this before drawing from ted, whose slots stay null until Load
+        /// runs.
         /// </summary>
-        public bool LoadingDone = false;
-        public Texture2D[] ted=new Texture2D[72];
-        
-
-        public void Load(ContentManager Content)
+        public bool LoadingDone
         {
-            // The asset names are "moving_logo/logo0" to "moving_logo/logo71", and they must match
-            // the array size.
-            for (int i = 0; i < 72; i++)
-            {
-                ted[i] = Content.Load<Texture2D>("moving_logo/logo"+i);
-            }
+            get { return loadingDone; }
+            set { loadingDone = value; }
+        }
+
+        /// <summary>
+        /// Fixed at nine slots, one per frame; index i holds asset "load/teddy(i+1)", so frame 0 is
+        /// teddy1.
+        /// </summary>
+        public Texture2D[] ted = new Texture2D[9];
+
+
+        //Constructor
+        public LoadTeddy()
+        {
+            LoadingDone = false;
+        }
+
+        //Methods
+        public void Load(ContentManager content)
+        {
+            ted[0] = content.Load<Texture2D>("load/teddy1");
+            ted[1] = content.Load<Texture2D>("load/teddy2");
+            ted[2] = content.Load<Texture2D>("load/teddy3");
+            ted[3] = content.Load<Texture2D>("load/teddy4");
+            ted[4] = content.Load<Texture2D>("load/teddy5");
+            ted[5] = content.Load<Texture2D>("load/teddy6");
+            ted[6] = content.Load<Texture2D>("load/teddy7");
+            ted[7] = content.Load<Texture2D>("load/teddy8");
+            ted[8] = content.Load<Texture2D>("load/teddy9");
+            // Set only after all nine loads return; if any ContentManager.Load throws, the flag
+            // stays false and earlier slots may already hold textures.
             LoadingDone = true;
         }
     }
