@@ -1,0 +1,146 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using GamePadStub;
+using Microsoft.Xna.Framework;
+
+namespace ReallyScary2.Tests
+{
+    /// <summary>
+    /// The one Game1 that all tests share (only one MonoGame game can run in a process). Its real
+    /// Game.Run loop runs on a thread of its own; a test hands it a step that a component calls
+    /// once a frame, after Game1's own Update, until the step returns true.
+    /// </summary>
+    public sealed class GameFixture : IDisposable
+    {
+        public Game1 Game;
+        /// <summary>The pad that picks the player, and the one that doesn't.</summary>
+        public IntPtr Pad, OtherPad;
+        readonly Thread thread;
+        readonly ManualResetEventSlim stepDone = new ManualResetEventSlim();
+        Func<Game1, bool> step;
+        Exception failure;
+
+        public GameFixture()
+        {
+            var created = new ManualResetEventSlim();
+            thread = new Thread(() =>
+            {
+                try
+                {
+                    Game = new Game1 { IsFixedTimeStep = false };
+                    Game.Components.Add(new Driver(this));
+                    created.Set();
+                    Game.Run();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                    stepDone.Set();
+                }
+                created.Set();
+            });
+            thread.Start();
+            created.Wait();
+        }
+
+        sealed class Driver : GameComponent
+        {
+            readonly GameFixture fixture;
+            public Driver(GameFixture f) : base(f.Game) { fixture = f; }
+
+            public override void Update(GameTime gameTime)
+            {
+                var current = fixture.step;
+                if (current == null)
+                    return;
+                try
+                {
+                    if (!current(fixture.Game))
+                        return;
+                }
+                catch (Exception e)
+                {
+                    fixture.failure = e;
+                }
+                fixture.step = null;
+                fixture.stepDone.Set();
+            }
+        }
+
+        /// <summary>Calls frame once a frame on the game thread until it returns true.</summary>
+        public void Until(Func<Game1, bool> frame, double seconds = 60)
+        {
+            if (failure != null && step == null && !thread.IsAlive)
+                throw new InvalidOperationException("The game has stopped", failure);
+            stepDone.Reset();
+            step = frame;
+            bool done = stepDone.Wait(TimeSpan.FromSeconds(seconds));
+            step = null;
+            var e = failure;
+            failure = null;
+            if (e != null)
+                throw new InvalidOperationException("Failed on the game thread: " + e.Message, e);
+            if (!done)
+                throw new TimeoutException("Still waiting after " + seconds + " s");
+        }
+
+        public void Do(Action<Game1> action) => Until(g => { action(g); return true; });
+
+        public void Frames(int count, Action<Game1> each = null) =>
+            Until(g => { each?.Invoke(g); return --count <= 0; });
+
+        /// <summary>Holds the buttons on the picked pad for one frame, then releases them.</summary>
+        public void Press(params int[] buttons)
+        {
+            Do(g => VirtualPad.Set(Pad, 0, 0, buttons));
+            Do(g => VirtualPad.Set(Pad, 0, 0));
+        }
+
+        /// <summary>Holds the buttons on the picked pad until done returns true, then releases them.</summary>
+        public void Hold(Func<Game1, bool> done, params int[] buttons)
+        {
+            Do(g => VirtualPad.Set(Pad, 0, 0, buttons));
+            Until(done);
+            Do(g => VirtualPad.Set(Pad, 0, 0));
+        }
+
+        /// <summary>Starts a scene's load as the text-screen handler does, and waits for its entry camera.</summary>
+        public void Load(int scene)
+        {
+            Do(g =>
+            {
+                VirtualPad.Set(Pad, 0, 0);
+                g.black_screen = false;
+                g.fading_out = false;
+                g.fading_in = false;
+                g.speed = 0.5f;
+                g.loop_counter = 0;
+                g.old_camera = "";
+                g.current_scene = scene;
+                g.loading = true;
+                g.change_camera = true;
+                g.camera_index = 0;
+                g.looking_at = 0;
+            });
+            Until(g => !g.loading);
+        }
+
+        public static T Get<T>(Game1 game, string field) =>
+            (T)typeof(Game1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(game);
+
+        public static void Set(Game1 game, string field, object value) =>
+            typeof(Game1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(game, value);
+
+        public static ContentLoader Loader(Game1 game) => Get<ContentLoader>(game, "_contentLoader");
+
+        public void Dispose()
+        {
+            if (thread.IsAlive)
+            {
+                try { Do(g => g.Exit()); } catch (Exception) { }
+                thread.Join(TimeSpan.FromSeconds(10));
+            }
+        }
+    }
+}
