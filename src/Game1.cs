@@ -1404,7 +1404,7 @@ namespace ReallyScary2
                                                 _contentLoader.camera_shots.Add(21);
                                                 // After the PDA has been viewed once, its prompt is
                                                 // no longer offered.
-                                                if (old_camera != "pda2")
+                                                if (old_camera != "from_pda2")
                                                 {
                                                     o = new option("A", 0, 0, "to_pda2", "pda2");
                                                     _contentLoader.option.Add(o);
@@ -3294,7 +3294,7 @@ namespace ReallyScary2
                             {
                                 if (my_camera == "teddy_kill")
                                 {
-                                    if (camera_index == 14)
+                                    if (camera_index == 14 && time_between == max_between / 2)
                                     {
                                         _contentLoader.sounds[2].Play();
                                         speed = 1;
@@ -3310,8 +3310,8 @@ namespace ReallyScary2
                                 }
 
                                 // Checked every frame, so the fade starts as soon as the fourth
-                                // teddy round is counted.
-                                if (loop_counter == 4)
+                                // teddy round is counted, and only once, so it can run to its end.
+                                if (loop_counter == 4 && fading_out == false)
                                 {
                                     fading_out = true;
                                     fade_amount = 0;
@@ -3568,8 +3568,7 @@ namespace ReallyScary2
                                     boss_timer++;
                                     
                                     // Bedroom 2 steps every 25 frames and attacks at 156, after
-                                    // about 325 frames. The displayed frame below steps every 30
-                                    // frames instead.
+                                    // about 325 frames.
                                     int start_at = 143 + ((boss_timer - (boss_timer % 25)) / 25);
                                     if (start_at >= 156)
                                     {
@@ -3595,7 +3594,7 @@ namespace ReallyScary2
                                     {
                                         boss_timer = 1;
                                     }
-                                    int start_at = 143 + ((boss_timer - (boss_timer % 30)) / 30);
+                                    int start_at = 143 + ((boss_timer - (boss_timer % 25)) / 25);
                                     if (start_at > 156)
                                     {
                                         start_at = 156;
@@ -3914,7 +3913,7 @@ namespace ReallyScary2
                                     fading_in = true;
                                     fade_amount = 100;
                                 }
-                                else if (current_scene == 9 && loop_counter == 4)
+                                else if (current_scene == 9 && loop_counter >= 4)
                                 {
                                     black_screen = true;
                                     black_target = "bedroom1";

@@ -105,9 +105,25 @@ namespace ReallyScary2.Tests
             Do(g => VirtualPad.Set(Pad, 0, 0));
         }
 
-        /// <summary>Starts a scene's load as the text-screen handler does, and waits for its entry camera.</summary>
-        public void Load(int scene)
+        /// <summary>Holds Right or Left on the D-pad until the view reaches index.</summary>
+        public void PanTo(int index)
         {
+            int direction = 0;
+            Do(g => direction = g.camera_index < index ? VirtualPad.Right : VirtualPad.Left);
+            Hold(g => g.camera_index == index, direction);
+        }
+
+        /// <summary>Switches to a camera of the current scene, as an option does, and waits for its shots.</summary>
+        public void Enter(string camera, string finalTarget = "")
+        {
+            Do(g => { g.my_camera = camera; g.final_target = finalTarget; g.change_camera = true; });
+            Until(g => !g.change_camera);
+        }
+
+        /// <summary>Starts a scene's load as the text-screen handler does, and waits for its entry camera.</summary>
+        public void Load(int scene, bool skipText = true)
+        {
+            Until(g => !g.loading);
             Do(g =>
             {
                 VirtualPad.Set(Pad, 0, 0);
@@ -124,6 +140,9 @@ namespace ReallyScary2.Tests
                 g.looking_at = 0;
             });
             Until(g => !g.loading);
+            if (skipText)
+                Do(g => g.black_time = 0);
+            Until(g => !g.black_screen && !g.change_camera && !g.fading_in);
         }
 
         public static T Get<T>(Game1 game, string field) =>
