@@ -118,7 +118,8 @@ namespace ReallyScary2.Tests
             if (e != null)
                 throw new InvalidOperationException("Failed on the game thread: " + e.Message, e);
             if (!done)
-                throw new TimeoutException("Still waiting after " + seconds + " s");
+                throw new TimeoutException($"Still waiting after {seconds} s in scene {Game.current_scene}, " +
+                    $"camera {Game.my_camera} at {Game.camera_index}, loop {Game.loop_counter}");
         }
 
         public void Do(Action<Game1> action) => Until(g => { action(g); return true; });

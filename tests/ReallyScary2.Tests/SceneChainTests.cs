@@ -17,16 +17,18 @@ namespace ReallyScary2.Tests
             fx.Until(g => g.black_screen);
             var clock = Stopwatch.StartNew();
             fx.Do(g => { Assert.Equal(3, g.current_scene); Assert.Equal(5, g.black_time); });
-            fx.Until(g => !g.black_screen, 10);
-            Assert.InRange(clock.Elapsed.TotalSeconds, 4.5, 6.5);
-            fx.Do(g =>
+            fx.Until(g =>
             {
+                if (g.black_screen)
+                    return false;
+                Assert.InRange(clock.Elapsed.TotalSeconds, 4.5, 6.5);
                 Assert.Equal("bedroom_2_to_1", g.my_camera);
                 Assert.True(g.fading_in);
                 Assert.True(g.fade_amount > 99);
                 Assert.Equal(4, g.current_scene);
                 Assert.True(g.loading);
-            });
+                return true;
+            }, 10);
             fx.Until(g => !g.loading);
             fx.Do(g => Assert.Equal(57, Loader(g).all_level_textures.Count));
         }
