@@ -11,6 +11,16 @@ namespace ReallyScary2.Tests
         static int ButtonNamed(string name) =>
             name == "B" ? VirtualPad.B : name == "X" ? VirtualPad.X : name == "Y" ? VirtualPad.Y : VirtualPad.A;
 
+        /// <summary>Lets the warning come, puts the threat at a door, and checks that facing the other one is safe.</summary>
+        void WarningAt(int location)
+        {
+            fx.Do(g => Set(g, "enemy_timer", 190));
+            fx.Until(g => Get<int>(g, "enemy_timer") == 200); // the warning picks a side
+            fx.Do(g => Set(g, "enemy_location", location));
+            fx.Until(g => Get<int>(g, "enemy_timer") == 260);
+            fx.Do(g => Assert.Equal("hall", g.my_camera));
+        }
+
         [Fact, Priority(40)]
         public void Hall_attack_comes_at_the_picked_door_and_its_button_shuts_it()
         {
@@ -18,11 +28,7 @@ namespace ReallyScary2.Tests
             fx.Do(g => { g.current_scene = 7; Set(g, "enemy_timer", -300); });
             fx.Enter("hall");
             fx.PanTo(7); // the bedroom door
-            fx.Do(g => Set(g, "enemy_timer", 190));
-            fx.Until(g => Get<int>(g, "enemy_timer") == 200); // the warning picks a side
-            fx.Do(g => Set(g, "enemy_location", 0)); // the attic, index 1
-            fx.Until(g => Get<int>(g, "enemy_timer") == 260);
-            fx.Do(g => Assert.Equal("hall", g.my_camera));
+            WarningAt(0); // the attic, index 1
             fx.Hold(g => g.my_camera != "hall", VirtualPad.Left);
             fx.Do(g => Assert.Equal("attic_attack", g.my_camera));
             fx.Until(g => !g.change_camera);
@@ -35,12 +41,11 @@ namespace ReallyScary2.Tests
             fx.Arrive("hall");
             fx.Do(g => Assert.Equal(1, g.camera_index));
 
-            // Too late: the kill plays, then the hall returns with every shut door lost.
-            fx.Do(g => Set(g, "enemy_timer", 199));
-            fx.Until(g => Get<int>(g, "enemy_timer") == 200);
-            fx.Do(g => Set(g, "enemy_location", 0));
-            fx.Arrive("attic_attack");
-            fx.Arrive("attic_kill");
+            // Too late at the bedroom door: the kill plays, then the hall returns with every shut door lost.
+            WarningAt(1);
+            fx.Hold(g => g.my_camera != "hall", VirtualPad.Right);
+            fx.Arrive("bedroom_attack");
+            fx.Arrive("bedroom_kill");
             fx.Arrive("hall");
             fx.Do(g =>
             {
