@@ -124,8 +124,7 @@ namespace ReallyScary2.Tests
 
         public void Do(Action<Game1> action) => Until(g => { action(g); return true; });
 
-        public void Frames(int count, Action<Game1> each = null) =>
-            Until(g => { each?.Invoke(g); return --count <= 0; });
+        public void Frames(int count) => Until(g => --count <= 0);
 
         /// <summary>Holds the buttons on the picked pad for one frame, then releases them.</summary>
         public void Press(params int[] buttons)
