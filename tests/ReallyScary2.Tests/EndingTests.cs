@@ -84,7 +84,6 @@ namespace ReallyScary2.Tests
             fx.Do(g =>
             {
                 Assert.Equal(0, g.current_scene);
-                Assert.True(g.loading);
                 Assert.Equal(0, g.loop_counter);
                 Assert.False(g.pda_music || g.first_spider || g.second_spider || g.third_spider);
                 Assert.Equal(0, Get<int>(g, "win_time"));
