@@ -55,12 +55,12 @@ namespace ReallyScary2
 
         //Control Camera attributes
         public int left;
+        public int right;
         /// <summary>
         /// Mode flags for the current sequence. circle wraps the index at both ends. left_right
         /// chooses horizontal panning over forward/back stepping. can_move false makes the sequence
         /// auto-play.
         /// </summary>
-        public int right;
         public bool circle;
         public bool can_move;
 
