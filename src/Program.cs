@@ -9,8 +9,8 @@ namespace ReallyScary2 {
 		private static void Main(string[] args) {
 			// The using block disposes the game and its graphics resources when Run returns after
 			// the window closes.
-			using (Game1 Game = new Game1())
-				Game.Run();
+			using (Game1 game = new Game1())
+				game.Run();
 		}
 	}
 }
